@@ -152,9 +152,13 @@ namespace GTRozszerzenie
                     string nameKey = programName + @"\1.0\Okno główne";
                     using (Microsoft.Win32.RegistryKey regKeyKomunikacja = regKeyMachineSoftwareInsGT.OpenSubKey(nameKey))
                     {
-                        // If the program's subkey or the value is missing, nothing is shown or
-                        // changed and no error is raised. The text boxes then keep whatever they
-                        // held before.
+                        // If the program's subkey or the value is missing, the text boxes show
+                        // "b/d" and no error is raised.
+                        textBoxPolozenieOknaAktualneX.Text = "b/d";
+                        textBoxPolozenieOknaAktualneY.Text = "b/d";
+                        textBoxPolozenieOknaAktualneSzerokosc.Text = "b/d";
+                        textBoxPolozenieOknaAktualneWysokosc.Text = "b/d";
+                        textBoxPolozenieOknaAktualneStan.Text = "b/d";
                         if (regKeyKomunikacja != null)
                         {
                             object valuePolozenie = regKeyKomunikacja.GetValue(_valueNamePolozenie);
@@ -198,7 +202,7 @@ namespace GTRozszerzenie
                     }
                     string nameKey = programName + @"\1.0\Okno główne";
                     // The key is opened for writing. If the program's subkey does not exist,
-                    // nothing is written and no error is reported.
+                    // nothing is written and an error is reported.
                     using (Microsoft.Win32.RegistryKey regKeyKomunikacja = regKeyMachineSoftwareInsGT.OpenSubKey(nameKey, true))
                     {
                         if (regKeyKomunikacja != null)
@@ -215,6 +219,10 @@ namespace GTRozszerzenie
                             // Example of the saved string: "240,135,1440,810,1".
                             string valuePolozenie = wartoscX + "," + wartoscY + "," + wartoscSzerokosc + "," + wartoscWysokosc + "," + wartoscStan;
                             regKeyKomunikacja.SetValue(_valueNamePolozenie, valuePolozenie, Microsoft.Win32.RegistryValueKind.String);
+                        }
+                        else
+                        {
+                            throw new Exception("Nie znaleziono klucza rejestru programu '" + programName + "'.");
                         }
                     }
                 }
@@ -255,7 +263,8 @@ namespace GTRozszerzenie
         /// </summary>
         private void menuItemPolozenieOknaOdswiez_Click(object sender, EventArgs e)
         {
-            PolozenieOknaWczytaj();
+            // A failed read is handled as on choosing a program: "b/d", an error and no saving.
+            comboBoxProgram_SelectedIndexChanged(sender, e);
         }
 
         /// <summary>
@@ -382,14 +391,22 @@ namespace GTRozszerzenie
         {
             // This expects the "current" boxes to hold numbers from an earlier successful read.
             // "b/d" makes int.Parse throw FormatException. A number outside the controls' range
-            // makes the Value setter throw.
-            numericUpDownPolozeniaOknaNoweX.Value = int.Parse(textBoxPolozenieOknaAktualneX.Text);
-            numericUpDownPolozeniaOknaNoweY.Value = int.Parse(textBoxPolozenieOknaAktualneY.Text);
-            numericUpDownPolozeniaOknaNoweSzerokosc.Value = int.Parse(textBoxPolozenieOknaAktualneSzerokosc.Text);
-            numericUpDownPolozeniaOknaNoweWysokosc.Value = int.Parse(textBoxPolozenieOknaAktualneWysokosc.Text);
-            // The state is matched by item text. This works because reading fills the box with the
-            // text of a combo item.
-            comboBoxPolozenieOknaNoweStan.SelectedItem = textBoxPolozenieOknaAktualneStan.Text;
+            // makes the Value setter throw. Either is shown as an error.
+            try
+            {
+                numericUpDownPolozeniaOknaNoweX.Value = int.Parse(textBoxPolozenieOknaAktualneX.Text);
+                numericUpDownPolozeniaOknaNoweY.Value = int.Parse(textBoxPolozenieOknaAktualneY.Text);
+                numericUpDownPolozeniaOknaNoweSzerokosc.Value = int.Parse(textBoxPolozenieOknaAktualneSzerokosc.Text);
+                numericUpDownPolozeniaOknaNoweWysokosc.Value = int.Parse(textBoxPolozenieOknaAktualneWysokosc.Text);
+                // The state is matched by item text. This works because reading fills the box with
+                // the text of a combo item.
+                comboBoxPolozenieOknaNoweStan.SelectedItem = textBoxPolozenieOknaAktualneStan.Text;
+            }
+            catch (Exception ex)
+            {
+                string msg = "Błąd przy przepisywaniu aktualnego położenia okna głównego !" + Environment.NewLine + ex.Message;
+                MessageBox.Show(msg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>

@@ -256,26 +256,34 @@ namespace GTRozszerzenie.Tests
         }
 
         [Test]
-        public void ProgramBezKluczaNicNiePokazujeINicNieZapisuje()
+        public void ProgramBezKluczaPokazujeBrakDanychIBladZapisu()
         {
             ZapiszPolozenie("Subiekt GT", "10,20,800,600,3");
             Uruchom();
             Pole<ComboBox>("comboBoxProgram").SelectedItem = "Gestor GT";
-            Assert.AreEqual(new[] { "10", "20", "800", "600", "Zmaksymalizowany" }, Aktualne());
+            Assert.That(Aktualne(), Is.All.EqualTo("b/d"));
+            Assert.IsEmpty(komunikaty);
             Pole<Button>("btnZapisz").PerformClick();
             Assert.IsNull(OdczytajPolozenie("Gestor GT"));
             Assert.AreEqual("10,20,800,600,3", OdczytajPolozenie("Subiekt GT"));
-            Assert.IsEmpty(komunikaty);
+            Assert.AreEqual(new[] { form.Text }, komunikaty);
         }
 
-        [Test]
-        public void AktualneBezDanychRzucaFormatException()
+        [TestCase(null)]
+        [TestCase("3000,20,800,600,3")]
+        public void AktualneBezDanychLubPozaEkranemPokazujeBlad(string polozenie)
         {
-            // The root key is there but the chosen program has none, so the fields keep "b/d".
+            // The root key is there; without a value of the chosen program the fields show "b/d".
             ZapiszPolozenie("Rewizor GT", "10,20,800,600,3");
+            if (polozenie != null)
+            {
+                ZapiszPolozenie("Subiekt GT", polozenie);
+            }
             Uruchom();
             KliknijLink("linkLabelPolozenieOknaNowe");
-            Assert.Throws<FormatException>(() => Pole<ToolStripMenuItem>("menuItemPolozenieOknaAktualne").PerformClick());
+            Kliknij("menuItemPolozenieOknaAktualne");
+            Assert.AreEqual(new[] { form.Text }, komunikaty);
+            Assert.AreEqual(Domyslne(), Nowe());
         }
     }
 }
