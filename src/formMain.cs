@@ -136,13 +136,13 @@ namespace GTRozszerzenie
             string programName = comboBoxProgram.SelectedItem.ToString();
             // The settings are kept under the current user's hive, so every Windows user has
             // separate values.
-            using (Microsoft.Win32.RegistryKey regKeyMachine = Microsoft.Win32.Registry.CurrentUser)
+            using (Microsoft.Win32.RegistryKey regKeyCurrentUser = Microsoft.Win32.Registry.CurrentUser)
             {
-                using (Microsoft.Win32.RegistryKey regKeyMachineSoftwareInsGT = regKeyMachine.OpenSubKey(_keyNameInsertGt))
+                using (Microsoft.Win32.RegistryKey regKeyInsertGt = regKeyCurrentUser.OpenSubKey(_keyNameInsertGt))
                 {
                     // Only a missing root key is treated as an error. The selection handler turns
                     // this into a disabled group and "b/d" fields.
-                    if (regKeyMachineSoftwareInsGT == null)
+                    if (regKeyInsertGt == null)
                     {
                         throw new Exception("Nie znaleziono klucza rejestru programów 'InsERT GT'.");
                     }
@@ -150,7 +150,7 @@ namespace GTRozszerzenie
                     // the fixed segments "1.0" and "Okno główne". Item texts in the program combo
                     // must therefore match the key names exactly.
                     string nameKey = programName + @"\1.0\Okno główne";
-                    using (Microsoft.Win32.RegistryKey regKeyKomunikacja = regKeyMachineSoftwareInsGT.OpenSubKey(nameKey))
+                    using (Microsoft.Win32.RegistryKey regKeyOknoGlowne = regKeyInsertGt.OpenSubKey(nameKey))
                     {
                         // If the program's subkey or the value is missing, the text boxes show
                         // "b/d" and no error is raised.
@@ -159,9 +159,9 @@ namespace GTRozszerzenie
                         textBoxPolozenieOknaAktualneSzerokosc.Text = "b/d";
                         textBoxPolozenieOknaAktualneWysokosc.Text = "b/d";
                         textBoxPolozenieOknaAktualneStan.Text = "b/d";
-                        if (regKeyKomunikacja != null)
+                        if (regKeyOknoGlowne != null)
                         {
-                            object valuePolozenie = regKeyKomunikacja.GetValue(_valueNamePolozenie);
+                            object valuePolozenie = regKeyOknoGlowne.GetValue(_valueNamePolozenie);
                             if (valuePolozenie != null)
                             {
                                 string polozenie = valuePolozenie.ToString();
@@ -192,20 +192,20 @@ namespace GTRozszerzenie
         private void PolozenieOknaZapisz()
         {
             string programName = comboBoxProgram.SelectedItem.ToString();
-            using (Microsoft.Win32.RegistryKey regKeyMachine = Microsoft.Win32.Registry.CurrentUser)
+            using (Microsoft.Win32.RegistryKey regKeyCurrentUser = Microsoft.Win32.Registry.CurrentUser)
             {
-                using (Microsoft.Win32.RegistryKey regKeyMachineSoftwareInsGT = regKeyMachine.OpenSubKey(_keyNameInsertGt))
+                using (Microsoft.Win32.RegistryKey regKeyInsertGt = regKeyCurrentUser.OpenSubKey(_keyNameInsertGt))
                 {
-                    if (regKeyMachineSoftwareInsGT == null)
+                    if (regKeyInsertGt == null)
                     {
                         throw new Exception("Nie znaleziono klucza rejestru programów 'InsERT GT'.");
                     }
                     string nameKey = programName + @"\1.0\Okno główne";
                     // The key is opened for writing. If the program's subkey does not exist,
                     // nothing is written and an error is reported.
-                    using (Microsoft.Win32.RegistryKey regKeyKomunikacja = regKeyMachineSoftwareInsGT.OpenSubKey(nameKey, true))
+                    using (Microsoft.Win32.RegistryKey regKeyOknoGlowne = regKeyInsertGt.OpenSubKey(nameKey, true))
                     {
-                        if (regKeyKomunikacja != null)
+                        if (regKeyOknoGlowne != null)
                         {
                             // The casts drop any fraction. The controls hold whole numbers, so the
                             // saved text is a plain integer such as "240".
@@ -218,7 +218,7 @@ namespace GTRozszerzenie
                             string wartoscStan = (comboBoxPolozenieOknaNoweStan.SelectedIndex+1).ToString();
                             // Example of the saved string: "240,135,1440,810,1".
                             string valuePolozenie = wartoscX + "," + wartoscY + "," + wartoscSzerokosc + "," + wartoscWysokosc + "," + wartoscStan;
-                            regKeyKomunikacja.SetValue(_valueNamePolozenie, valuePolozenie, Microsoft.Win32.RegistryValueKind.String);
+                            regKeyOknoGlowne.SetValue(_valueNamePolozenie, valuePolozenie, Microsoft.Win32.RegistryValueKind.String);
                         }
                         else
                         {
@@ -230,7 +230,7 @@ namespace GTRozszerzenie
         }
 
         /// <summary>
-        /// Zdarzenie występujące po kliknięciu na labelKami aktualne
+        /// Zdarzenie występujące po kliknięciu na link "Aktualne"
         /// </summary>
         private void linkLabelPolozenieOknaAktualne_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -245,7 +245,7 @@ namespace GTRozszerzenie
         }
 
         /// <summary>
-        /// Zdarzenie występujące po kliknięciu na labelKami nowe
+        /// Zdarzenie występujące po kliknięciu na link "Nowe"
         /// </summary>
         private void linkLabelPolozenieOknaNowe_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
