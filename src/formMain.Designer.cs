@@ -482,7 +482,7 @@ namespace GTRozszerzenie
             this.menuItemPolozenieOknaRozmiar1920x1080,
             this.toolStripMenuItem1,
             this.menuItemPolozenieOknaAktualne});
-            this.contextMenuPolozenieOknaNowe.Name = "contextMenuCenySprzedazy";
+            this.contextMenuPolozenieOknaNowe.Name = "contextMenuPolozenieOknaNowe";
             this.contextMenuPolozenieOknaNowe.Size = new System.Drawing.Size(134, 302);
             this.contextMenuPolozenieOknaNowe.Opening += new System.ComponentModel.CancelEventHandler(this.menuItemPolozenieOkna_Opening);
             // 
@@ -629,7 +629,7 @@ namespace GTRozszerzenie
             // 
             this.contextMenuPolozenieOknaAktualne.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuItemPolozenieOknaOdswiez});
-            this.contextMenuPolozenieOknaAktualne.Name = "contextMenuCenySprzedazy";
+            this.contextMenuPolozenieOknaAktualne.Name = "contextMenuPolozenieOknaAktualne";
             this.contextMenuPolozenieOknaAktualne.Size = new System.Drawing.Size(119, 26);
             // 
             // menuItemPolozenieOknaOdswiez
