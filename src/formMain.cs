@@ -97,11 +97,7 @@ namespace GTRozszerzenie
                 // to the defaults. Saving stays blocked until another program is read
                 // successfully.
                 groupBoxPolozenieOkna.Enabled = false;
-                textBoxPolozenieOknaAktualneX.Text = "b/d";
-                textBoxPolozenieOknaAktualneY.Text = "b/d";
-                textBoxPolozenieOknaAktualneSzerokosc.Text = "b/d";
-                textBoxPolozenieOknaAktualneWysokosc.Text = "b/d";
-                textBoxPolozenieOknaAktualneStan.Text = "b/d";
+                PolozenieOknaAktualneBrakDanych();
                 PolozenieOknaDomyslne();
                 btnZapisz.Enabled = false;
                 string msg = "Błąd przy odczytywaniu położenia okna głównego !" + Environment.NewLine + ex.Message;
@@ -126,6 +122,18 @@ namespace GTRozszerzenie
                 string msg = "Błąd przy zapisywaniu położenia okna głównego !" + Environment.NewLine + ex.Message;
                 MessageBox.Show(msg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>
+        /// Metoda ustawiająca "b/d" w polach aktualnego położenia okna głównego
+        /// </summary>
+        private void PolozenieOknaAktualneBrakDanych()
+        {
+            textBoxPolozenieOknaAktualneX.Text = "b/d";
+            textBoxPolozenieOknaAktualneY.Text = "b/d";
+            textBoxPolozenieOknaAktualneSzerokosc.Text = "b/d";
+            textBoxPolozenieOknaAktualneWysokosc.Text = "b/d";
+            textBoxPolozenieOknaAktualneStan.Text = "b/d";
         }
 
         /// <summary>
@@ -154,11 +162,7 @@ namespace GTRozszerzenie
                     {
                         // If the program's subkey or the value is missing, the text boxes show
                         // "b/d" and no error is raised.
-                        textBoxPolozenieOknaAktualneX.Text = "b/d";
-                        textBoxPolozenieOknaAktualneY.Text = "b/d";
-                        textBoxPolozenieOknaAktualneSzerokosc.Text = "b/d";
-                        textBoxPolozenieOknaAktualneWysokosc.Text = "b/d";
-                        textBoxPolozenieOknaAktualneStan.Text = "b/d";
+                        PolozenieOknaAktualneBrakDanych();
                         if (regKeyOknoGlowne != null)
                         {
                             object valuePolozenie = regKeyOknoGlowne.GetValue(_valueNamePolozenie);
